@@ -21,6 +21,7 @@ namespace Stride.Core.DataSerializers
         /// Builds the serializer tables for this assembly, registers them with the factory, then
         /// adds the assembly to the registry.
         /// </summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
         internal static void Initialize()
         {
             var assemblySerializers = new Stride.Core.Serialization.AssemblySerializers(typeof(Stride_Importer_3DSerializerFactory).GetTypeInfo().Assembly);

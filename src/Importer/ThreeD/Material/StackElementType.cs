@@ -1,0 +1,11 @@
+namespace Stride.Importer.ThreeD.Material
+{
+    /// <summary>
+    /// Kind of a material layer.
+    /// </summary>
+    public enum StackElementType
+    {
+        Color,
+        Operation,
+    }
+}
